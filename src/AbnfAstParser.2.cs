@@ -1,7 +1,7 @@
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
-namespace AbnfToAntlr {
+namespace AbnfToAntlr.Common.Parsers {
 using Antlr.Runtime;
 
 using Hashtable = System.Collections.Hashtable;
@@ -71,7 +71,7 @@ public partial class AbnfAstParser : Parser {
                 // rule list labels:  
                 // wildcard labels: 
                 if ( state.backtracking == 0 ) {
-                ((ParserRuleReturnScope<IToken>)retval).Tree = root_0;
+                retval.Tree = root_0;
                 RewriteRuleSubtreeStream stream_min = new RewriteRuleSubtreeStream(adaptor, "rule min", min!=null ? min.Tree : null);
                 RewriteRuleSubtreeStream stream_max = new RewriteRuleSubtreeStream(adaptor, "rule max", max!=null ? max.Tree : null);
                 RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
@@ -155,7 +155,7 @@ public partial class AbnfAstParser : Parser {
                 // rule list labels:  
                 // wildcard labels: 
                 {
-                ((ParserRuleReturnScope<IToken>)retval).Tree = root_0;
+                retval.Tree = root_0;
                 RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
                 root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
@@ -206,7 +206,7 @@ public partial class AbnfAstParser : Parser {
                 // rule list labels:  
                 // wildcard labels: 
                 {
-                ((ParserRuleReturnScope<IToken>)retval).Tree = root_0;
+                retval.Tree = root_0;
                 RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
                 root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
@@ -275,7 +275,7 @@ public partial class AbnfAstParser : Parser {
             // rule list labels:  
             // wildcard labels: 
             if ( state.backtracking == 0 ) {
-            ((ParserRuleReturnScope<IToken>)retval).Tree = root_0;
+            retval.Tree = root_0;
             RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
@@ -450,7 +450,7 @@ public partial class AbnfAstParser : Parser {
                 // rule list labels:  
                 // wildcard labels: 
                 if ( state.backtracking == 0 ) {
-                ((ParserRuleReturnScope<IToken>)retval).Tree = root_0;
+                retval.Tree = root_0;
                 RewriteRuleSubtreeStream stream_min = new RewriteRuleSubtreeStream(adaptor, "rule min", min!=null ? min.Tree : null);
                 RewriteRuleSubtreeStream stream_max = new RewriteRuleSubtreeStream(adaptor, "rule max", max!=null ? max.Tree : null);
                 RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
@@ -534,7 +534,7 @@ public partial class AbnfAstParser : Parser {
                 // rule list labels:  
                 // wildcard labels: 
                 {
-                ((ParserRuleReturnScope<IToken>)retval).Tree = root_0;
+                retval.Tree = root_0;
                 RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
                 root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
@@ -585,7 +585,7 @@ public partial class AbnfAstParser : Parser {
                 // rule list labels:  
                 // wildcard labels: 
                 {
-                ((ParserRuleReturnScope<IToken>)retval).Tree = root_0;
+                retval.Tree = root_0;
                 RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
                 root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();

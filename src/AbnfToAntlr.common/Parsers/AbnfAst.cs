@@ -4,6 +4,417 @@ namespace AbnfToAntlr.Common.Parsers;
 
 public partial class AbnfAstParser : Parser
 {
+    private DFA6 dfa6;
+    private DFA11 dfa11;
+    private DFA13 dfa13;
+    private DFA14 dfa14;
+    private DFA23 dfa23;
+    private DFA26 dfa26;
+    private DFA29 dfa29;
+
+    protected override void InitDFAs()
+    {
+        base.InitDFAs();
+        dfa6 = new DFA6(this, SpecialStateTransition6);
+        dfa11 = new DFA11(this);
+        dfa13 = new DFA13(this);
+        dfa14 = new DFA14(this);
+        dfa23 = new DFA23(this);
+        dfa26 = new DFA26(this);
+        dfa29 = new DFA29(this);
+    }
+
+    private class DFA6 : DFA
+    {
+        private const string DFA6_eotS =
+            "\x0b\uffff";
+        private const string DFA6_eofS =
+            "\x01\uffff\x02\x04\x08\uffff";
+        private const string DFA6_minS =
+            "\x03\x0d\x02\uffff\x01\x0d\x02\x00\x01\x0d\x02\x00";
+        private const string DFA6_maxS =
+            "\x03\x32\x02\uffff\x01\x32\x02\x00\x01\x32\x02\x00";
+        private const string DFA6_acceptS =
+            "\x03\uffff\x01\x01\x01\x02\x06\uffff";
+        private const string DFA6_specialS =
+            "\x01\x02\x05\uffff\x01\x03\x01\x00\x01\uffff\x01\x04\x01\x01}>";
+        private static readonly string[] DFA6_transitionS = {
+			"\x01\x01\x02\uffff\x01\x02\x21\uffff\x01\x03",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x05",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x05",
+			"",
+			"",
+			"\x01\x06\x02\uffff\x01\x07\x21\uffff\x01\x08",
+			"\x01\uffff",
+			"\x01\uffff",
+			"\x01\x09\x02\uffff\x01\x0a\x21\uffff\x01\x08",
+			"\x01\uffff",
+			"\x01\uffff"
+    };
+
+        private static readonly short[] DFA6_eot = DFA.UnpackEncodedString(DFA6_eotS);
+        private static readonly short[] DFA6_eof = DFA.UnpackEncodedString(DFA6_eofS);
+        private static readonly char[] DFA6_min = DFA.UnpackEncodedStringToUnsignedChars(DFA6_minS);
+        private static readonly char[] DFA6_max = DFA.UnpackEncodedStringToUnsignedChars(DFA6_maxS);
+        private static readonly short[] DFA6_accept = DFA.UnpackEncodedString(DFA6_acceptS);
+        private static readonly short[] DFA6_special = DFA.UnpackEncodedString(DFA6_specialS);
+        private static readonly short[][] DFA6_transition;
+
+        static DFA6()
+        {
+            int numStates = DFA6_transitionS.Length;
+            DFA6_transition = new short[numStates][];
+            for (int i=0; i < numStates; i++)
+            {
+                DFA6_transition[i] = DFA.UnpackEncodedString(DFA6_transitionS[i]);
+            }
+        }
+
+        public DFA6(BaseRecognizer recognizer, SpecialStateTransitionHandler specialStateTransition)
+            : base(specialStateTransition)
+        {
+            this.recognizer = recognizer;
+            this.decisionNumber = 6;
+            this.eot = DFA6_eot;
+            this.eof = DFA6_eof;
+            this.min = DFA6_min;
+            this.max = DFA6_max;
+            this.accept = DFA6_accept;
+            this.special = DFA6_special;
+            this.transition = DFA6_transition;
+        }
+        public override string Description { get { return "()* loopback of 44:24: ( ( c_wsp )=> c_wsp )*"; } }
+        public override void Error(NoViableAltException nvae)
+        {
+        }
+
+    }
+    private int SpecialStateTransition6(DFA dfa, int s, IIntStream _input)
+    {
+        ITokenStream input = (ITokenStream)_input;
+        int _s = s;
+        s = -1;
+        int LA6_1 = input.LA(1);
+        int index6_1 = input.Index;
+        switch (_s)
+        {
+        case 0:
+            {
+                input.Rewind();
+                if ((EvaluatePredicate(synpred2_AbnfAst_fragment))) {s = 3;}
+
+                else if ((true)) {s = 4;}
+
+                input.Seek(index6_1);
+                break;
+            }
+        case 1:
+            {
+                input.Rewind();
+                if ((EvaluatePredicate(synpred2_AbnfAst_fragment))) {s = 3;}
+
+                else if ((true)) {s = 4;}
+
+                input.Seek(index6_1);
+                break;
+            }
+        case 2:
+            {
+                input.Rewind();
+                if ((LA6_1==COMMENT)) {s = 1;}
+
+                else if ((LA6_1==CRLF)) {s = 2;}
+
+                else if ((LA6_1==WSP) && (EvaluatePredicate(synpred2_AbnfAst_fragment))) {s = 3;}
+
+                input.Seek(index6_1);
+                break;
+            }
+        case 3:
+            {
+                input.Rewind();
+                if ((EvaluatePredicate(synpred2_AbnfAst_fragment))) {s = 3;}
+
+                else if ((true)) {s = 4;}
+
+                input.Seek(index6_1);
+                break;
+            }
+        case 4:
+            {
+                input.Rewind();
+                if ((EvaluatePredicate(synpred2_AbnfAst_fragment))) {s = 3;}
+
+                else if ((true)) {s = 4;}
+
+                input.Seek(index6_1);
+                break;
+            }
+
+        default:
+            break;
+        }
+
+        if (s >= 0)
+            return s;
+
+        if (state.backtracking > 0) {state.failed=true; return -1;}
+        NoViableAltException nvae = new NoViableAltException(dfa.Description, 6, _s, input);
+        dfa.Error(nvae);
+        throw nvae;
+    }
+
+    private class DFA11 : DFA
+    {
+        private const string DFA11_eotS =
+            "\x0b\uffff";
+        private const string DFA11_eofS =
+            "\x02\uffff\x02\x04\x03\uffff\x02\x04\x02\uffff";
+        private const string DFA11_minS =
+            "\x04\x0d\x02\uffff\x05\x0d";
+        private const string DFA11_maxS =
+            "\x02\x3c\x02\x32\x02\uffff\x01\x3c\x02\x32\x02\x3c";
+        private const string DFA11_acceptS =
+            "\x04\uffff\x01\x02\x01\x01\x05\uffff";
+        private const string DFA11_specialS =
+            "\x0b\uffff}>";
+        private static readonly string[] DFA11_transitionS = {
+			"\x01\x02\x02\uffff\x01\x03\x21\uffff\x01\x01\x03\uffff\x01\x04\x01\uffff\x01\x05\x03\uffff\x01\x04",
+			"\x01\x02\x02\uffff\x01\x03\x21\uffff\x01\x01\x03\uffff\x01\x04\x01\uffff\x01\x05\x03\uffff\x01\x04",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x06",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x06",
+			"",
+			"",
+			"\x01\x07\x02\uffff\x01\x08\x21\uffff\x01\x09\x03\uffff\x01\x04\x01\uffff\x01\x05\x03\uffff\x01\x04",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x0a",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x0a",
+			"\x01\x07\x02\uffff\x01\x08\x21\uffff\x01\x09\x03\uffff\x01\x04\x01\uffff\x01\x05\x03\uffff\x01\x04",
+			"\x01\x07\x02\uffff\x01\x08\x21\uffff\x01\x09\x03\uffff\x01\x04\x01\uffff\x01\x05\x03\uffff\x01\x04"
+    };
+
+        private static readonly short[] DFA11_eot = DFA.UnpackEncodedString(DFA11_eotS);
+        private static readonly short[] DFA11_eof = DFA.UnpackEncodedString(DFA11_eofS);
+        private static readonly char[] DFA11_min = DFA.UnpackEncodedStringToUnsignedChars(DFA11_minS);
+        private static readonly char[] DFA11_max = DFA.UnpackEncodedStringToUnsignedChars(DFA11_maxS);
+        private static readonly short[] DFA11_accept = DFA.UnpackEncodedString(DFA11_acceptS);
+        private static readonly short[] DFA11_special = DFA.UnpackEncodedString(DFA11_specialS);
+        private static readonly short[][] DFA11_transition;
+
+        static DFA11()
+        {
+            int numStates = DFA11_transitionS.Length;
+            DFA11_transition = new short[numStates][];
+            for (int i=0; i < numStates; i++)
+            {
+                DFA11_transition[i] = DFA.UnpackEncodedString(DFA11_transitionS[i]);
+            }
+        }
+
+        public DFA11(BaseRecognizer recognizer)
+        {
+            this.recognizer = recognizer;
+            this.decisionNumber = 11;
+            this.eot = DFA11_eot;
+            this.eof = DFA11_eof;
+            this.min = DFA11_min;
+            this.max = DFA11_max;
+            this.accept = DFA11_accept;
+            this.special = DFA11_special;
+            this.transition = DFA11_transition;
+        }
+        public override string Description { get { return "()* loopback of 52:29: ( ( c_wsp )* '/' ( c_wsp )* concatenation )*"; } }
+        public override void Error(NoViableAltException nvae)
+        {
+        }
+
+    }
+    private class DFA13 : DFA
+    {
+        private const string DFA13_eotS =
+            "\x0b\uffff";
+        private const string DFA13_eofS =
+            "\x02\uffff\x02\x04\x04\uffff\x02\x04\x01\uffff";
+        private const string DFA13_minS =
+            "\x01\x0d\x01\x05\x02\x0d\x02\uffff\x02\x05\x02\x0d\x01\x05";
+        private const string DFA13_maxS =
+            "\x02\x3c\x02\x32\x02\uffff\x02\x3c\x02\x32\x01\x3c";
+        private const string DFA13_acceptS =
+            "\x04\uffff\x01\x02\x01\x01\x05\uffff";
+        private const string DFA13_specialS =
+            "\x0b\uffff}>";
+        private static readonly string[] DFA13_transitionS = {
+			"\x01\x02\x02\uffff\x01\x03\x21\uffff\x01\x01\x03\uffff\x01\x04\x01\uffff\x01\x04\x03\uffff\x01\x04",
+			"\x01\x05\x03\uffff\x01\x05\x01\uffff\x01\x05\x01\uffff\x01\x02\x02\uffff\x01\x03\x04\uffff\x01\x05\x04\uffff\x01\x05\x03\uffff\x01\x05\x04\uffff\x01\x05\x03\uffff\x03\x05\x08\uffff\x01\x01\x01\x05\x01\uffff\x01\x05\x01\x04\x01\uffff\x01\x04\x02\uffff\x01\x05\x01\x04",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x06",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x06",
+			"",
+			"",
+			"\x01\x05\x03\uffff\x01\x05\x01\uffff\x01\x05\x01\uffff\x01\x08\x02\uffff\x01\x09\x04\uffff\x01\x05\x04\uffff\x01\x05\x03\uffff\x01\x05\x04\uffff\x01\x05\x03\uffff\x03\x05\x08\uffff\x01\x07\x01\x05\x01\uffff\x01\x05\x01\x04\x01\uffff\x01\x04\x02\uffff\x01\x05\x01\x04",
+			"\x01\x05\x03\uffff\x01\x05\x01\uffff\x01\x05\x01\uffff\x01\x08\x02\uffff\x01\x09\x04\uffff\x01\x05\x04\uffff\x01\x05\x03\uffff\x01\x05\x04\uffff\x01\x05\x03\uffff\x03\x05\x08\uffff\x01\x07\x01\x05\x01\uffff\x01\x05\x01\x04\x01\uffff\x01\x04\x02\uffff\x01\x05\x01\x04",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x0a",
+			"\x01\x04\x02\uffff\x01\x04\x09\uffff\x01\x04\x0c\uffff\x01\x04\x0a\uffff\x01\x0a",
+			"\x01\x05\x03\uffff\x01\x05\x01\uffff\x01\x05\x01\uffff\x01\x08\x02\uffff\x01\x09\x04\uffff\x01\x05\x04\uffff\x01\x05\x03\uffff\x01\x05\x04\uffff\x01\x05\x03\uffff\x03\x05\x08\uffff\x01\x07\x01\x05\x01\uffff\x01\x05\x01\x04\x01\uffff\x01\x04\x02\uffff\x01\x05\x01\x04"
+    };
+
+        private static readonly short[] DFA13_eot = DFA.UnpackEncodedString(DFA13_eotS);
+        private static readonly short[] DFA13_eof = DFA.UnpackEncodedString(DFA13_eofS);
+        private static readonly char[] DFA13_min = DFA.UnpackEncodedStringToUnsignedChars(DFA13_minS);
+        private static readonly char[] DFA13_max = DFA.UnpackEncodedStringToUnsignedChars(DFA13_maxS);
+        private static readonly short[] DFA13_accept = DFA.UnpackEncodedString(DFA13_acceptS);
+        private static readonly short[] DFA13_special = DFA.UnpackEncodedString(DFA13_specialS);
+        private static readonly short[][] DFA13_transition;
+
+        static DFA13()
+        {
+            int numStates = DFA13_transitionS.Length;
+            DFA13_transition = new short[numStates][];
+            for (int i=0; i < numStates; i++)
+            {
+                DFA13_transition[i] = DFA.UnpackEncodedString(DFA13_transitionS[i]);
+            }
+        }
+
+        public DFA13(BaseRecognizer recognizer)
+        {
+            this.recognizer = recognizer;
+            this.decisionNumber = 13;
+            this.eot = DFA13_eot;
+            this.eof = DFA13_eof;
+            this.min = DFA13_min;
+            this.max = DFA13_max;
+            this.accept = DFA13_accept;
+            this.special = DFA13_special;
+            this.transition = DFA13_transition;
+        }
+        public override string Description { get { return "()* loopback of 54:28: ( ( c_wsp )+ repetition )*"; } }
+        public override void Error(NoViableAltException nvae)
+        {
+        }
+
+    }
+    private class DFA14 : DFA
+    {
+        private const string DFA14_eotS =
+            "\x0a\uffff";
+        private const string DFA14_eofS =
+            "\x0a\uffff";
+        private const string DFA14_minS =
+            "\x01\x05\x01\x09\x01\x05\x03\uffff\x01\x09\x03\uffff";
+        private const string DFA14_maxS =
+            "\x03\x3b\x03\uffff\x01\x3b\x03\uffff";
+        private const string DFA14_acceptS =
+            "\x03\uffff\x01\x06\x01\x01\x01\x04\x01\uffff\x01\x05\x01\x02\x01\x03";
+        private const string DFA14_specialS =
+            "\x0a\uffff}>";
+        private static readonly string[] DFA14_transitionS = {
+			"\x01\x01\x03\uffff\x01\x03\x01\uffff\x01\x03\x09\uffff\x01\x03\x04\uffff\x01\x03\x03\uffff\x01\x03\x04\uffff\x01\x02\x03\uffff\x01\x03\x01\x02\x01\x03\x09\uffff\x01\x02\x01\uffff\x01\x03\x05\uffff\x01\x03",
+			"\x01\x05\x01\uffff\x01\x05\x09\uffff\x01\x05\x04\uffff\x01\x05\x03\uffff\x01\x05\x04\uffff\x01\x04\x03\uffff\x01\x05\x01\x04\x01\x05\x09\uffff\x01\x04\x01\uffff\x01\x05\x05\uffff\x01\x05",
+			"\x01\x06\x03\uffff\x01\x07\x01\uffff\x01\x07\x09\uffff\x01\x07\x04\uffff\x01\x07\x03\uffff\x01\x07\x04\uffff\x01\x02\x03\uffff\x01\x07\x01\x02\x01\x07\x09\uffff\x01\x02\x01\uffff\x01\x07\x05\uffff\x01\x07",
+			"",
+			"",
+			"",
+			"\x01\x09\x01\uffff\x01\x09\x09\uffff\x01\x09\x04\uffff\x01\x09\x03\uffff\x01\x09\x04\uffff\x01\x08\x03\uffff\x01\x09\x01\x08\x01\x09\x09\uffff\x01\x08\x01\uffff\x01\x09\x05\uffff\x01\x09",
+			"",
+			"",
+			""
+    };
+
+        private static readonly short[] DFA14_eot = DFA.UnpackEncodedString(DFA14_eotS);
+        private static readonly short[] DFA14_eof = DFA.UnpackEncodedString(DFA14_eofS);
+        private static readonly char[] DFA14_min = DFA.UnpackEncodedStringToUnsignedChars(DFA14_minS);
+        private static readonly char[] DFA14_max = DFA.UnpackEncodedStringToUnsignedChars(DFA14_maxS);
+        private static readonly short[] DFA14_accept = DFA.UnpackEncodedString(DFA14_acceptS);
+        private static readonly short[] DFA14_special = DFA.UnpackEncodedString(DFA14_specialS);
+        private static readonly short[][] DFA14_transition;
+
+        static DFA14()
+        {
+            int numStates = DFA14_transitionS.Length;
+            DFA14_transition = new short[numStates][];
+            for (int i=0; i < numStates; i++)
+            {
+                DFA14_transition[i] = DFA.UnpackEncodedString(DFA14_transitionS[i]);
+            }
+        }
+
+        public DFA14(BaseRecognizer recognizer)
+        {
+            this.recognizer = recognizer;
+            this.decisionNumber = 14;
+            this.eot = DFA14_eot;
+            this.eof = DFA14_eof;
+            this.min = DFA14_min;
+            this.max = DFA14_max;
+            this.accept = DFA14_accept;
+            this.special = DFA14_special;
+            this.transition = DFA14_transition;
+        }
+        public override string Description { get { return "56:1: repetition : ( ASTERISK number element -> ^( REPETITION_NODE element ZERO_OCCURENCES number ) |min= number ASTERISK max= number element -> ^( REPETITION_NODE element $min $max) | number ASTERISK element -> ^( REPETITION_NODE element number ORMORE_OCCURENCES ) | ASTERISK element -> ^( REPETITION_NODE element ZERO_OCCURENCES ORMORE_OCCURENCES ) | number element -> ^( REPETITION_NODE element number EXACT_OCCURENCES ) | element -> ^( REPETITION_NODE element ONE_OCCURENCE EXACT_OCCURENCES ) );"; } }
+        public override void Error(NoViableAltException nvae)
+        {
+        }
+
+    }
+    private class DFA23 : DFA
+    {
+        private const string DFA23_eotS =
+            "\x06\uffff";
+        private const string DFA23_eofS =
+            "\x06\uffff";
+        private const string DFA23_minS =
+            "\x01\x09\x01\x23\x01\x0d\x03\uffff";
+        private const string DFA23_maxS =
+            "\x01\x09\x01\x33\x01\x3c\x03\uffff";
+        private const string DFA23_acceptS =
+            "\x03\uffff\x01\x01\x01\x02\x01\x03";
+        private const string DFA23_specialS =
+            "\x06\uffff}>";
+        private static readonly string[] DFA23_transitionS = {
+			"\x01\x01",
+			"\x01\x02\x0f\uffff\x01\x02",
+			"\x01\x05\x02\uffff\x01\x05\x01\x03\x11\uffff\x01\x02\x0e\uffff\x01\x05\x01\x02\x02\uffff\x01\x05\x01\x04\x01\x05\x03\uffff\x01\x05",
+			"",
+			"",
+			""
+    };
+
+        private static readonly short[] DFA23_eot = DFA.UnpackEncodedString(DFA23_eotS);
+        private static readonly short[] DFA23_eof = DFA.UnpackEncodedString(DFA23_eofS);
+        private static readonly char[] DFA23_min = DFA.UnpackEncodedStringToUnsignedChars(DFA23_minS);
+        private static readonly char[] DFA23_max = DFA.UnpackEncodedStringToUnsignedChars(DFA23_maxS);
+        private static readonly short[] DFA23_accept = DFA.UnpackEncodedString(DFA23_acceptS);
+        private static readonly short[] DFA23_special = DFA.UnpackEncodedString(DFA23_specialS);
+        private static readonly short[][] DFA23_transition;
+
+        static DFA23()
+        {
+            int numStates = DFA23_transitionS.Length;
+            DFA23_transition = new short[numStates][];
+            for (int i=0; i < numStates; i++)
+            {
+                DFA23_transition[i] = DFA.UnpackEncodedString(DFA23_transitionS[i]);
+            }
+        }
+
+        public DFA23(BaseRecognizer recognizer)
+        {
+            this.recognizer = recognizer;
+            this.decisionNumber = 23;
+            this.eot = DFA23_eot;
+            this.eof = DFA23_eof;
+            this.min = DFA23_min;
+            this.max = DFA23_max;
+            this.accept = DFA23_accept;
+            this.special = DFA23_special;
+            this.transition = DFA23_transition;
+        }
+        public override string Description { get { return "79:1: bin_val : ( BIN_VAL_PREFIX min= bin_val_number DASH max= bin_val_number -> ^( BIN_VAL_RANGE_NODE $min $max) | BIN_VAL_PREFIX bin_val_number ( '.' bin_val_number )+ -> ^( BIN_VAL_CONCAT_NODE ( bin_val_number )+ ) | BIN_VAL_PREFIX bin_val_number -> ^( BIN_VAL_NODE bin_val_number ) );"; } }
+        public override void Error(NoViableAltException nvae)
+        {
+        }
+
+    }
+
     private class DFA26 : DFA
     {
         private const string DFA26_eotS =
@@ -11,17 +422,17 @@ public partial class AbnfAstParser : Parser
         private const string DFA26_eofS =
             "\x06\uffff";
         private const string DFA26_minS =
-            "\x01\x04\x01\x00\x04\uffff";
+            "\x01\x15\x01\x23\x01\x0d\x03\uffff";
         private const string DFA26_maxS =
-            "\x01\x1c\x01\x00\x04\uffff";
+            "\x01\x15\x01\x33\x01\x3c\x03\uffff";
         private const string DFA26_acceptS =
-            "\x02\uffff\x01\x03\x01\x04\x01\x02\x01\x01";
+            "\x03\uffff\x01\x01\x01\x02\x01\x03";
         private const string DFA26_specialS =
             "\x06\uffff}>";
         private static readonly string[] DFA26_transitionS = {
 			"\x01\x01",
-			"\x01\uffff",
-			"",
+			"\x01\x02\x04\uffff\x01\x02\x0a\uffff\x01\x02",
+			"\x01\x05\x02\uffff\x01\x05\x01\x03\x11\uffff\x01\x02\x04\uffff\x01\x02\x09\uffff\x01\x05\x01\x02\x02\uffff\x01\x05\x01\x04\x01\x05\x03\uffff\x01\x05",
 			"",
 			"",
 			""
@@ -71,17 +482,17 @@ public partial class AbnfAstParser : Parser
         private const string DFA29_eofS =
             "\x06\uffff";
         private const string DFA29_minS =
-            "\x01\x04\x01\x00\x04\uffff";
+            "\x01\x1e\x01\x1a\x01\x0d\x03\uffff";
         private const string DFA29_maxS =
-            "\x01\x1c\x01\x00\x04\uffff";
+            "\x01\x1e\x01\x33\x01\x3c\x03\uffff";
         private const string DFA29_acceptS =
-            "\x02\uffff\x01\x03\x01\x04\x01\x02\x01\x01";
+            "\x03\uffff\x01\x01\x01\x02\x01\x03";
         private const string DFA29_specialS =
             "\x06\uffff}>";
         private static readonly string[] DFA29_transitionS = {
 			"\x01\x01",
-			"\x01\uffff",
-			"",
+			"\x01\x02\x08\uffff\x01\x02\x04\uffff\x01\x02\x0a\uffff\x01\x02",
+			"\x01\x05\x02\uffff\x01\x05\x01\x03\x08\uffff\x01\x02\x08\uffff\x01\x02\x04\uffff\x01\x02\x09\uffff\x01\x05\x01\x02\x02\uffff\x01\x05\x01\x04\x01\x05\x03\uffff\x01\x05",
 			"",
 			"",
 			""
@@ -122,6 +533,44 @@ public partial class AbnfAstParser : Parser
         {
         }
 
+    }
+
+    private void synpred1_AbnfAst_fragment()
+    {
+        // AbnfAst.g:34:31: c_nl
+        PushFollow(Follow._c_nl_in_synpred1_AbnfAst191);
+        c_nl();
+        PopFollow();
+        if (state.failed) return;
+    }
+
+    private void synpred2_AbnfAst_fragment()
+    {
+        // AbnfAst.g:44:27: c_wsp
+        PushFollow(Follow._c_wsp_in_synpred2_AbnfAst369);
+        c_wsp();
+        PopFollow();
+        if (state.failed) return;
+    }
+
+    private bool EvaluatePredicate(System.Action fragment)
+    {
+        bool success = false;
+        state.backtracking++;
+        int start = input.Mark();
+        try
+        {
+            fragment();
+        }
+        catch (RecognitionException re)
+        {
+            System.Console.Error.WriteLine("impossible: "+re);
+        }
+        success = !state.failed;
+        input.Rewind(start);
+        state.backtracking--;
+        state.failed=false;
+        return success;
     }
 
     static class Follow
