@@ -111,7 +111,7 @@ public class AbnfAstLexer : Lexer
 		int _type = T__54;
 		int _channel = DefaultTokenChannel;
 		{
-		Match(PROSE_VAL); 
+		Match(')'); 
 
 		}
 
@@ -127,7 +127,7 @@ public class AbnfAstLexer : Lexer
 		int _type = T__55;
 		int _channel = DefaultTokenChannel;
 		{
-		Match(RULE_NAME_NODE); 
+		Match('.'); 
 
 		}
 
@@ -143,7 +143,7 @@ public class AbnfAstLexer : Lexer
 		int _type = T__56;
 		int _channel = DefaultTokenChannel;
 		{
-		Match(RULE_NODE); 
+		Match('/'); 
 
 		}
 
@@ -234,7 +234,7 @@ public class AbnfAstLexer : Lexer
 			{
 				alt1 = 1;
 			}
-			else if (((LA1_0>=LF && LA1_0<=126)))
+			else if (((LA1_0>='!' && LA1_0<='~')))
 			{
 				alt1 = 2;
 			}
@@ -276,7 +276,7 @@ public class AbnfAstLexer : Lexer
 			int alt2=2;
 			int LA2_0 = input.LA(1);
 
-			if (((LA2_0>=HTAB && LA2_0<=LF)||(LA2_0>=ONE && LA2_0<=126)))
+			if (((LA2_0>=' ' && LA2_0<='!')||(LA2_0>='#' && LA2_0<='~')))
 			{
 				alt2 = 1;
 			}
@@ -363,7 +363,7 @@ public class AbnfAstLexer : Lexer
 			int alt3=2;
 			int LA3_0 = input.LA(1);
 
-			if (((LA3_0>=HTAB && LA3_0<=61)||(LA3_0>=63 && LA3_0<=126)))
+			if (((LA3_0>=' ' && LA3_0<='=')||(LA3_0>='?' && LA3_0<='~')))
 			{
 				alt3 = 1;
 			}
@@ -443,7 +443,7 @@ public class AbnfAstLexer : Lexer
 		int _type = ASTERISK;
 		int _channel = DefaultTokenChannel;
 		{
-		Match(PROSE_VAL_NODE); 
+		Match('*'); 
 
 
 		}
@@ -460,7 +460,7 @@ public class AbnfAstLexer : Lexer
 		int _type = DASH;
 		int _channel = DefaultTokenChannel;
 		{
-		Match(RULE_LIST_NODE); 
+		Match('-'); 
 
 
 		}
@@ -474,7 +474,7 @@ public class AbnfAstLexer : Lexer
 	[GrammarRule("CR")]
 	private void mCR()
 	{
-		Match(COMMENT); 
+		Match('\r'); 
 	}
 	// $ANTLR end "CR"
 
@@ -502,7 +502,7 @@ public class AbnfAstLexer : Lexer
 		int _type = ZERO;
 		int _channel = DefaultTokenChannel;
 		{
-		Match(SP); 
+		Match('0'); 
 
 		}
 
@@ -518,7 +518,7 @@ public class AbnfAstLexer : Lexer
 		int _type = ONE;
 		int _channel = DefaultTokenChannel;
 		{
-		Match(VCHAR); 
+		Match('1'); 
 
 		}
 
@@ -534,7 +534,7 @@ public class AbnfAstLexer : Lexer
 		int _type = OTHER_DIGIT;
 		int _channel = DefaultTokenChannel;
 
-		if ((input.LA(1)>=WSP && input.LA(1) <= '9'))
+		if ((input.LA(1)>='2' && input.LA(1) <= '9'))
 		{
 			input.Consume();
 		}
@@ -556,7 +556,7 @@ public class AbnfAstLexer : Lexer
 	[GrammarRule("DQUOTE")]
 	private void mDQUOTE()
 	{
-		Match(NUMBER_NODE); 
+		Match('"'); 
 	}
 	// $ANTLR end "DQUOTE"
 
@@ -572,7 +572,7 @@ public class AbnfAstLexer : Lexer
 	[GrammarRule("LF")]
 	private void mLF()
 	{
-		Match(BIN_VAL_RANGE_NODE); 
+		Match('\n'); 
 	}
 	// $ANTLR end "LF"
 
@@ -580,7 +580,7 @@ public class AbnfAstLexer : Lexer
 	[GrammarRule("SP")]
 	private void mSP()
 	{
-		Match(HTAB); 
+		Match(' '); 
 	}
 	// $ANTLR end "SP"
 
@@ -588,7 +588,7 @@ public class AbnfAstLexer : Lexer
 	[GrammarRule("VCHAR")]
 	private void mVCHAR()
 	{
-		if ((input.LA(1)>=LF && input.LA(1) <= '~'))
+		if ((input.LA(1)>='!' && input.LA(1) <= '~'))
 		{
 			input.Consume();
 		}
