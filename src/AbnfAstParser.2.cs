@@ -237,7 +237,7 @@ public partial class AbnfAstParser : Parser {
             if (state.backtracking == 0)
             {
             retval.Tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);}
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);}
         }
 
         catch (RecognitionException e) {
@@ -304,7 +304,7 @@ public partial class AbnfAstParser : Parser {
             if (state.backtracking == 0)
             {
             retval.Tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);}
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);}
         }
 
         catch (RecognitionException e) {
@@ -380,7 +380,7 @@ public partial class AbnfAstParser : Parser {
             if (state.backtracking == 0)
             {
             retval.Tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);}
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);}
         }
 
         catch (RecognitionException e) {
@@ -616,7 +616,7 @@ public partial class AbnfAstParser : Parser {
             if (state.backtracking == 0)
             {
             retval.Tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);}
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);}
         }
 
         catch (RecognitionException e) {

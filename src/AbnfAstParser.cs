@@ -96,7 +96,7 @@ public partial class AbnfAstParser : Parser
 	public AstParserRuleReturnScope<CommonTree, IToken> start()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -117,7 +117,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -141,7 +141,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> rulelist()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -337,7 +337,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -361,7 +361,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> rule()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -435,7 +435,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -459,7 +459,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> rulename()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -511,7 +511,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -535,7 +535,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> rulechars()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -552,7 +552,7 @@ public partial class AbnfAstParser : Parser
 			root_0 = (CommonTree)adaptor.Nil();
 
 
-			set10=(IToken)input.LT(1);
+			set10=input.LT(1);
 			if (input.LA(1)==HEX_ALPHA||input.LA(1)==OTHER_ALPHA)
 			{
 				input.Consume();
@@ -584,7 +584,7 @@ public partial class AbnfAstParser : Parser
 					// AbnfAst.g:
 					{
 
-					set11=(IToken)input.LT(1);
+					set11=input.LT(1);
 					if (input.LA(1)==DASH||input.LA(1)==HEX_ALPHA||input.LA(1)==ONE||(input.LA(1)>=OTHER_ALPHA && input.LA(1)<=OTHER_DIGIT)||input.LA(1)==ZERO)
 					{
 						input.Consume();
@@ -614,7 +614,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -638,7 +638,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> defined_as()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -690,7 +690,7 @@ public partial class AbnfAstParser : Parser
 
 
 
-			set13=(IToken)input.LT(1);
+			set13=input.LT(1);
 			if ((input.LA(1)>=57 && input.LA(1)<=58))
 			{
 				input.Consume();
@@ -742,7 +742,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -1425,7 +1425,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> repetition()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -1777,7 +1777,7 @@ public partial class AbnfAstParser : Parser
 				break;
 
 			}
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -1801,7 +1801,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> number()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -1853,7 +1853,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -1877,7 +1877,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> number_val()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -1910,7 +1910,7 @@ public partial class AbnfAstParser : Parser
 					// AbnfAst.g:
 					{
 
-					set45=(IToken)input.LT(1);
+					set45=input.LT(1);
 					if (input.LA(1)==ONE||input.LA(1)==OTHER_DIGIT||input.LA(1)==ZERO)
 					{
 						input.Consume();
@@ -1945,7 +1945,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -1969,7 +1969,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> element()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -2109,7 +2109,7 @@ public partial class AbnfAstParser : Parser
 				break;
 
 			}
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -2133,7 +2133,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> group()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -2270,7 +2270,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -2294,7 +2294,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> option()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -2431,7 +2431,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -2455,7 +2455,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> num_val()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -2535,7 +2535,7 @@ public partial class AbnfAstParser : Parser
 				break;
 
 			}
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -2559,7 +2559,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> char_val()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -2610,7 +2610,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -2634,7 +2634,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> dec_val_number()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -2686,7 +2686,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -2710,7 +2710,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> dec_number()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -2743,7 +2743,7 @@ public partial class AbnfAstParser : Parser
 					// AbnfAst.g:
 					{
 
-					set85=(IToken)input.LT(1);
+					set85=input.LT(1);
 					if (input.LA(1)==ONE||input.LA(1)==OTHER_DIGIT||input.LA(1)==ZERO)
 					{
 						input.Consume();
@@ -2778,7 +2778,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -2802,7 +2802,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> hex_val()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -3044,7 +3044,7 @@ public partial class AbnfAstParser : Parser
 				break;
 
 			}
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -3068,7 +3068,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> hex_val_number()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -3120,7 +3120,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -3144,7 +3144,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> hex_number()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -3177,7 +3177,7 @@ public partial class AbnfAstParser : Parser
 					// AbnfAst.g:
 					{
 
-					set95=(IToken)input.LT(1);
+					set95=input.LT(1);
 					if (input.LA(1)==HEX_ALPHA||input.LA(1)==ONE||input.LA(1)==OTHER_DIGIT||input.LA(1)==ZERO)
 					{
 						input.Consume();
@@ -3212,7 +3212,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
@@ -3236,7 +3236,7 @@ public partial class AbnfAstParser : Parser
 	private AstParserRuleReturnScope<CommonTree, IToken> prose_val()
 	{
 		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
-		retval.Start = (IToken)input.LT(1);
+		retval.Start = input.LT(1);
 
 		CommonTree root_0 = default(CommonTree);
 
@@ -3287,7 +3287,7 @@ public partial class AbnfAstParser : Parser
 
 			}
 
-			retval.Stop = (IToken)input.LT(-1);
+			retval.Stop = input.LT(-1);
 
 			if (state.backtracking == 0) {
 			retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
